@@ -1,0 +1,6 @@
+// Stands in for Unity.
+namespace UnityEngine.Networking;
+
+public class NetworkBehaviour : Component { }
+
+public class NetworkIdentity : Component { public uint netId; }

@@ -35,7 +35,7 @@ public class PlayerColour : NetworkBehaviour
         }
         else
         {
-            rend.material.color = Color.blue;
+            rend.material.color = Color.red;
         }
     }
 }

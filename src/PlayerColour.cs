@@ -26,8 +26,7 @@ public class PlayerColour : NetworkBehaviour
         Debug.Log(GetComponent<NetworkIdentity>().netId);
         Debug.Log(playerNetID);
         // Even IDs take the first branch, for example 4 gives true and 5 gives false.
-        bool x = (playerNetID % 2) == 0;
-        if (x)
+        if (playerNetID % 2 == 0)
         {
             // Reading .material gives this renderer its own material instance, so the shared asset
             // is left unchanged.
